@@ -3,7 +3,7 @@ using Crestron.Logos.SplusObjects;
 namespace UserModule_MIDRA_PRESETS_V1_3
 {
     [SplusStructAttribute(-1, true, false)]
-    public class STTBAR : Crestron.Logos.SplusObjects.SplusStructureBase
+    public class STTBAR : SplusStructureBase
     {
         /// <summary>
         /// Field order follows the index argument: PREVIEW is member 0 and PROGRAM is member 1.
